@@ -295,7 +295,7 @@ namespace clock
             //時
             h = now.Hour;
             alarmH = h;
-            if (H12Flag == 0)
+            if (H12Flag == 2)
             {
                 if (h >= 12) h -= 12;
                 hstring = h.ToString();
@@ -458,7 +458,7 @@ namespace clock
 
         private void QuitMenu_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
 
         private void TopMostMenu_Click(object sender, EventArgs e)
