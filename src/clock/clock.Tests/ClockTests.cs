@@ -117,6 +117,12 @@ namespace clock.Tests
                 Assert.Equal(2018, g.ADtoGengou);
                 Assert.Equal("（令和", g.str2);
                 Assert.False(g.FlagTopMost);
+
+                //右に並んだ画面（README のテストでは 800 から右）へドラッグすると、そこに留まる
+                Call(g, "label1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Call(g, "label1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 805, 5, 0));
+                Call(g, "timer1_Tick", null, EventArgs.Empty);
+                Assert.Equal(start.X + 820, g.Location.X);
             }
             finally
             {

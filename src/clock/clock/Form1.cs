@@ -470,21 +470,21 @@ namespace clock
         private void timer1_Tick(object sender, EventArgs e)
         {
             this.ClientSize = label1.Size;
-            if (this.Location.X + label1.Size.Width > Screen.GetWorkingArea(this).Width)
+            if (this.Location.X + label1.Size.Width > Screen.GetWorkingArea(this).Right)
             {
-                Location = new Point(Screen.GetWorkingArea(this).Width - label1.Size.Width, Location.Y);
+                Location = new Point(Screen.GetWorkingArea(this).Right - label1.Size.Width, Location.Y);
             }
-            else if (this.Location.X < 0)
+            else if (this.Location.X < Screen.GetBounds(this).Left)
             {
-                Location = new Point(0, Location.Y);
+                Location = new Point(Screen.GetBounds(this).Left, Location.Y);
             }
-            if (this.Location.Y < 0)
+            if (this.Location.Y < Screen.GetBounds(this).Top)
             {
-                Location = new Point(Location.X, 0);
+                Location = new Point(Location.X, Screen.GetBounds(this).Top);
             }
-            else if (this.Location.Y + label1.Size.Height > Screen.GetBounds(this).Height)
+            else if (this.Location.Y + label1.Size.Height > Screen.GetBounds(this).Bottom)
             {
-                Location = new Point(Location.X, Screen.GetBounds(this).Height - label1.Size.Height);
+                Location = new Point(Location.X, Screen.GetBounds(this).Bottom - label1.Size.Height);
             }
             Form1_Paint(null, null);
             this.TopMost = FlagTopMost;
